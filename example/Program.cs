@@ -31,7 +31,7 @@ namespace Profile.Tickets.WebApi.DTO.Example
             }
             catch (JsonException e)
             {
-                Console.Error.WriteLine("the body is not JSON for " + type.Name + ": " + e.Message);
+                Console.Error.WriteLine("the body does not bind to " + type.Name + ": " + e.Message);
                 return 1;
             }
             List<string> kinds = new List<string>();
